@@ -1,0 +1,9 @@
+namespace OpcUaGateway.Entity
+{
+    /// <summary>
+    /// 对象节点
+    /// </summary>
+    public class ObjectClass : NodeClass
+    {
+    }
+}
