@@ -98,6 +98,9 @@ namespace OpcUaGateway.Tests
         public void AddAndSaveWritesEachNodeUnderItsParent()
         {
             NodeManageViewModel viewModel = Start("<uaml />");
+            // A variable needs a parent: with nothing selected, none is made.
+            viewModel.AddElementCommand.Execute(null);
+            Assert.Null(viewModel.CurrentNode);
 
             viewModel.AddNodeClassCommand.Execute(null);
             viewModel.CurrentNode.Name = "Plant";
@@ -127,6 +130,18 @@ namespace OpcUaGateway.Tests
                 "<UAVariable BrowseName=\"Speed\" Description=\"rpm\" DataType=\"Double\" Writable=\"True\" ArrayDimensions=\"0\" Default=\"1.5\" IsSaveToDB=\"False\" />" +
                 "</UAObject></UAFolder></uaml>").ToString(), Saved());
             Assert.Equal("[Success] 成功: 节点保存成功", Notices()[^1]);
+        }
+
+        [Fact]
+        public void SaveOfANewRootNodeStartsATreeWhenTheFileIsNotUaml()
+        {
+            NodeManageViewModel viewModel = Start("<other />");
+
+            viewModel.AddNodeClassCommand.Execute(null);
+            viewModel.CurrentNode.Name = "Plant";
+            viewModel.SaveNodeCommand.Execute(null);
+
+            Assert.Equal(XElement.Parse("<uaml><UAFolder BrowseName=\"Plant\" Description=\"\" /></uaml>").ToString(), Saved());
         }
 
         [Fact]
@@ -197,10 +212,32 @@ namespace OpcUaGateway.Tests
             Assert.False(viewModel.IsEdit);
             Assert.Equal(new[] { "Pump", "Level", "A", "C" },
                 XElement.Load("nodeset.xml").Element("UAFolder").Elements().Select(e => (string)e.Attribute("BrowseName")));
+
+            // A node loaded from the file and a root node are checked against their siblings too.
+            viewModel.SelectedNodeCommand.Execute(null);
+            viewModel.AddNodeClassCommand.Execute(null);
+            viewModel.CurrentNode.Name = "Site";
+            viewModel.SaveNodeCommand.Execute(null);
+            foreach ((NodeClass node, string clash) in new[] { (plant.NodeList[0], "A"), (plant.NodeList[1], "Pump"), (plant, "Site") })
+            {
+                string before = node.Name;
+                viewModel.SelectedNodeCommand.Execute(node);
+                viewModel.EditNodeCommand.Execute(null);
+                node.Name = clash;
+                viewModel.SaveNodeCommand.Execute(null);
+                Assert.Equal(before, node.Name);
+            }
+
+            // Edit with nothing selected saves the tree as it stands.
+            viewModel.SelectedNodeCommand.Execute(null);
+            viewModel.EditNodeCommand.Execute(null);
+            viewModel.SaveNodeCommand.Execute(null);
+            Assert.False(viewModel.IsEdit);
+            Assert.Equal(new[] { "Plant", "Site" }, XElement.Load("nodeset.xml").Elements().Select(e => (string)e.Attribute("BrowseName")));
         }
 
         [Fact]
-        public void CancelRestoresAnEditAndDropsANewRootNode()
+        public void CancelRestoresAnEditAndDropsANewRootOrChildNode()
         {
             NodeManageViewModel viewModel = Start(Plant);
             NodeClass plant = viewModel.Nodes[0];
@@ -220,17 +257,22 @@ namespace OpcUaGateway.Tests
                 Assert.False(viewModel.IsEdit);
             }
 
-            viewModel.SelectedNodeCommand.Execute(null);
-            viewModel.AddNodeClassCommand.Execute(null);
-            viewModel.CancelUpdateCommand.Execute(null);
-            Assert.Null(viewModel.CurrentNode);
+            foreach (NodeClass parent in new[] { null, plant })
+            {
+                viewModel.SelectedNodeCommand.Execute(parent);
+                viewModel.AddNodeClassCommand.Execute(null);
+                Assert.PropertyChanged(viewModel, nameof(viewModel.IsNewNode), () => viewModel.CancelUpdateCommand.Execute(null));
+                Assert.Same(parent, viewModel.CurrentNode);
+                Assert.False(viewModel.IsEdit);
+            }
             Assert.Single(viewModel.Nodes);
+            Assert.Equal(2, plant.NodeList.Count);
         }
 
         [Fact]
         public void DeleteRemovesANodeOnlyWhenConfirmed()
         {
-            NodeManageViewModel viewModel = Start(Plant, "取消\n确认\n确认\n");
+            NodeManageViewModel viewModel = Start(Plant, "取消\n确认\n确认\n确认\n");
             NodeClass plant = viewModel.Nodes[0];
             NodeClass pump = plant.NodeList[0];
             NodeClass speed = pump.NodeList[0];
@@ -252,6 +294,10 @@ namespace OpcUaGateway.Tests
             viewModel.DeleteNodeCommand.Execute(plant.Name);
             Assert.Empty(viewModel.Nodes);
             Assert.Equal("<uaml />", Saved());
+
+            // With nothing selected, the delete fails and says so, and only so.
+            viewModel.DeleteNodeCommand.Execute(null);
+            Assert.StartsWith("[Danger] 删除节点错误: ", Notices()[^1]);
         }
 
         [Fact]
@@ -280,7 +326,7 @@ namespace OpcUaGateway.Tests
             viewModel.SaveNodeCommand.Execute(null);
 
             Assert.Contains("保存节点错误", File.ReadAllText("log.txt"));
-            Assert.StartsWith("[Danger] 保存节点失败: ", Notices()[0]);
+            Assert.StartsWith("[Danger] 保存节点失败: ", Assert.Single(Notices()));
         }
 
         [Fact]

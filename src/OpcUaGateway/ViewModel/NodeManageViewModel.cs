@@ -23,7 +23,7 @@ namespace OpcUaGateway.ViewModel
        
         private SnackbarService _snackbarService;
         private readonly Common.Logger _logger;
-        private ObservableCollection<NodeClass> _nodes;
+        private ObservableCollection<NodeClass> _nodes = new ObservableCollection<NodeClass>();
         public ObservableCollection<NodeClass> Nodes
         {
             get => _nodes;
@@ -159,9 +159,10 @@ namespace OpcUaGateway.ViewModel
         /// <summary>
         /// Builds the tree from one XML level. nodes is passed by ref so that a list created here
         /// for a null field is stored back into the caller's field. That is why the child lists are
-        /// passed as the nodeList field and not as the property.
+        /// passed as the nodeList field and not as the property. Each node read gets parent as its
+        /// Parent, null at the root.
         /// </summary>
-        private void LoadNodeByXml(XElement ele, ref ObservableCollection<NodeClass> nodes) 
+        private void LoadNodeByXml(XElement ele, ref ObservableCollection<NodeClass> nodes, NodeClass parent = null) 
         {
             foreach (XElement item in ele.Elements())
             {
@@ -173,18 +174,19 @@ namespace OpcUaGateway.ViewModel
                         NodeClass nodeClass = new NodeClass();
                         nodeClass.NodeList = new ObservableCollection<NodeClass>();
                         nodeClass.LoadByXmlElement(item);
+                        nodeClass.Parent = parent;
                         nodes.Add(nodeClass);
                         // Recurses into the folder's own nodeList field, so grandchildren are
-                        // added to this folder and not to the outer list. Nodes loaded through
-                        // this overload get no Parent set.
-                        LoadNodeByXml(item, ref nodeClass.nodeList);
+                        // added to this folder and not to the outer list.
+                        LoadNodeByXml(item, ref nodeClass.nodeList, nodeClass);
                     }
                     else
                     {
                         NodeClass nodeClass = new NodeClass();
                         nodeClass.LoadByXmlElement(item);
+                        nodeClass.Parent = parent;
                         nodes.Add(nodeClass);
-                        LoadNodeByXml(item, ref nodeClass.nodeList);
+                        LoadNodeByXml(item, ref nodeClass.nodeList, nodeClass);
                     }
                     
                 }
@@ -192,6 +194,7 @@ namespace OpcUaGateway.ViewModel
                 {
                     ObjectClass node = new ObjectClass();
                     node.LoadByXmlElement(item);
+                    node.Parent = parent;
                     // A child list is created only when the first child is read. An object with no
                     // children keeps a null list.
                     if (nodes == null)
@@ -199,12 +202,13 @@ namespace OpcUaGateway.ViewModel
                         nodes = new ObservableCollection<NodeClass>();
                     }
                     nodes.Add(node);
-                    LoadNodeByXml(item, ref node.nodeList);
+                    LoadNodeByXml(item, ref node.nodeList, node);
                 }
                 else if (item.Name == XName.Get("UAVariable"))
                 {
                     Element ele1 = new Element();
                     ele1.LoadByXmlElement(item);
+                    ele1.Parent = parent;
                     if (nodes == null)
                     {
                         nodes = new ObservableCollection<NodeClass>();
@@ -218,7 +222,7 @@ namespace OpcUaGateway.ViewModel
         }
         /// <summary>
         /// Loads children of an object. Only UAObject and UAVariable are accepted here; a UAFolder
-        /// inside an object is skipped. Unlike the other overload, this one sets Parent on each
+        /// inside an object is skipped. Like the other overload, this one sets Parent on each
         /// child.
         /// </summary>
         private void LoadNodeByXml(XElement ele, ref ObjectClass obj)
@@ -312,9 +316,9 @@ namespace OpcUaGateway.ViewModel
             }
             else if(IsEdit)//编辑节点
             {
-                if (CurrentNode.Parent != null)
+                if (CurrentNode != null)
                 {
-                    foreach (NodeClass node in CurrentNode.Parent.NodeList)
+                    foreach (NodeClass node in CurrentNode.Parent?.NodeList ?? Nodes)
                     {
                         // While editing, the binding has already changed the live node's name. On
                         // a clash, the name is rolled back from the EditNode snapshot.
@@ -343,16 +347,17 @@ namespace OpcUaGateway.ViewModel
                         AddNodeByXml(item, xELement);
                     }
                     xELement.Save("nodeset.xml");
+                    _snackbarService.Show(Resource.Success, Resource.NodeWarning3, ControlAppearance.Success, TimeSpan.FromSeconds(3));
                 }
                 catch (Exception ex)
                 {
                     _logger.LogError("保存节点错误" + ex.Message);
                     _snackbarService.Show(Resource.NodeWarning2, ex.Message, ControlAppearance.Danger, TimeSpan.FromSeconds(5));
                 }
-                // Both modes are cleared after the write attempt, whether or not the write threw.
+                // Both modes are cleared after the write attempt, whether or not the write threw: the
+                // tree already holds the change, and the next save writes it.
                 IsNewNode = false;
                 IsEdit = false;
-                _snackbarService.Show(Resource.Success, Resource.NodeWarning3, ControlAppearance.Success, TimeSpan.FromSeconds(3));
             }
 
         }
@@ -363,11 +368,12 @@ namespace OpcUaGateway.ViewModel
         /// <param name="obj"></param>
         private void CancelUpdateNode(object obj)
         {
-            // New nodes are attached to a list only on save. A cancelled new node is usually just
-            // dropped by clearing or leaving the selection.
+            // New nodes are attached to a list only on save. A cancelled new node is dropped by
+            // moving the selection back to its parent, or clearing it at the root.
             if(IsNewNode)
             {
-                _isNewNode = false;
+                IsNewNode = false;
+                IsEdit = false;
                 if (CurrentNode.Parent == null)
                 {
                     CurrentNode = null;
@@ -387,6 +393,7 @@ namespace OpcUaGateway.ViewModel
                             }
                         }
                     }
+                    CurrentNode = CurrentNode.Parent;
                 }
             }
             else if(IsEdit&& EditNode!=null)
@@ -490,11 +497,14 @@ namespace OpcUaGateway.ViewModel
             IsNewNode = true;
         }
         /// <summary>
-        /// CurrentNode must not be null here. A variable always needs a parent, and the code
-        /// dereferences CurrentNode straight away.
+        /// A variable always needs a parent, so with nothing selected no variable is made.
         /// </summary>
         private void AddElementCommandExecute(object obj)
         {
+            if (CurrentNode == null)
+            {
+                return;
+            }
             Element node = new Element();
             if (CurrentNode.NodeList == null)
             {
@@ -598,13 +608,13 @@ namespace OpcUaGateway.ViewModel
                         AddNodeByXml(item, xELement);
                     }
                     xELement.Save("nodeset.xml");
+                    _snackbarService.Show("结果", "节点删除成功", ControlAppearance.Success, TimeSpan.FromSeconds(3));
                 }
                 catch (Exception ex)
                 {
                     _logger.LogError("删除节点错误" + ex.Message);
                     _snackbarService.Show("删除节点错误", ex.Message, ControlAppearance.Danger, TimeSpan.FromSeconds(5));
                 }
-                _snackbarService.Show("结果", "节点删除成功", ControlAppearance.Success, TimeSpan.FromSeconds(3));
             }
         }
 
