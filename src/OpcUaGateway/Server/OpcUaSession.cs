@@ -15,18 +15,18 @@ namespace OpcUaGateway.Server
         /// Null until an identifier is assigned, so readers of SessionId must handle a missing
         /// value.
         /// </summary>
-        private uint? clientId;
-        private string clientName;
+        private uint? sessionId;
+        private string sessionName;
         private string userName;
         /// <summary>
         /// Defaults to the enum's zero value until set, which may not match how the client actually
         /// logged in.
         /// </summary>
-        private OpcUaGateway.Core.UserIdentityTokenType _opcua;
+        private UserIdentityTokenType userIdentityTokenType;
         /// <summary>
         /// Null until the first contact is recorded.
         /// </summary>
-        private DateTime? _lastactivetime;
+        private DateTime? lastContactTime;
         #endregion
 
         #region 属性
@@ -41,8 +41,8 @@ namespace OpcUaGateway.Server
         /// </summary>
         public uint? SessionId
         {
-            get => clientId;
-            set => clientId = value;
+            get => sessionId;
+            set => sessionId = value;
         }
 
         /// <summary>
@@ -51,8 +51,8 @@ namespace OpcUaGateway.Server
         /// </summary>
         public string SessionName
         {
-            get => clientName;
-            set => clientName = value;
+            get => sessionName;
+            set => sessionName = value;
         }
 
         /// <summary>
@@ -69,8 +69,8 @@ namespace OpcUaGateway.Server
         /// </summary>
         public UserIdentityTokenType UserIdentityTokenType
         {
-            get => _opcua;
-            set => _opcua = value;
+            get => userIdentityTokenType;
+            set => userIdentityTokenType = value;
         }
 
         /// <summary>
@@ -78,8 +78,8 @@ namespace OpcUaGateway.Server
         /// </summary>
         public DateTime? LastContactTime
         {
-            get => _lastactivetime;
-            set => _lastactivetime = value;
+            get => lastContactTime;
+            set => lastContactTime = value;
         }
         #endregion
     }
