@@ -13,10 +13,10 @@ namespace OpcUaGateway.ViewModel
 {
     public class NodeManageViewModel : ViewModelBase
     {
-        public NodeManageViewModel(Common.Logger _log)
+        public NodeManageViewModel(Common.Logger logger)
         {
 
-            _logger = _log;
+            _logger = logger;
             _snackbarService = CommonServiceLocator.ServiceLocator.Current.GetInstance<SnackbarService>();
         }
 
@@ -75,45 +75,45 @@ namespace OpcUaGateway.ViewModel
         {
             if (item is Element element)
             {
-                XElement xELement = new XElement(XName.Get("UAVariable"));
-                xELement.SetAttributeValue(XName.Get("BrowseName"), element.Name);
-                xELement.SetAttributeValue(XName.Get("Description"), element.Description ?? "");
-                xELement.SetAttributeValue(XName.Get("DataType"), element.DataType);
-                xELement.SetAttributeValue(XName.Get("Writable"), element.Writable??"");
-                xELement.SetAttributeValue(XName.Get("ArrayDimensions"), element.Array);
-                xELement.SetAttributeValue(XName.Get("Default"), element.DefaultValue);
-                xELement.SetAttributeValue(XName.Get("IsSaveToDB"), element.IsSaveToDB??"");
-                doc.Add(xELement);
+                XElement xElement = new XElement(XName.Get("UAVariable"));
+                xElement.SetAttributeValue(XName.Get("BrowseName"), element.Name);
+                xElement.SetAttributeValue(XName.Get("Description"), element.Description ?? "");
+                xElement.SetAttributeValue(XName.Get("DataType"), element.DataType);
+                xElement.SetAttributeValue(XName.Get("Writable"), element.Writable??"");
+                xElement.SetAttributeValue(XName.Get("ArrayDimensions"), element.Array);
+                xElement.SetAttributeValue(XName.Get("Default"), element.DefaultValue);
+                xElement.SetAttributeValue(XName.Get("IsSaveToDB"), element.IsSaveToDB??"");
+                doc.Add(xElement);
             }
            
-            else if (item is ObjectClass obj)
+            else if (item is ObjectClass)
             {
-                XElement xELement = new XElement(XName.Get("UAObject"));
-                xELement.SetAttributeValue(XName.Get("BrowseName"), item.Name);
-                xELement.SetAttributeValue(XName.Get("Description"), item.Description??"");
-                doc.Add(xELement);
+                XElement xElement = new XElement(XName.Get("UAObject"));
+                xElement.SetAttributeValue(XName.Get("BrowseName"), item.Name);
+                xElement.SetAttributeValue(XName.Get("Description"), item.Description??"");
+                doc.Add(xElement);
 
                 if (item != null && item.NodeList != null)
                 {
-                    foreach (NodeClass item2 in item.NodeList)
+                    foreach (NodeClass child in item.NodeList)
                     {
-                        AddNodeByXml(item2, xELement);
+                        AddNodeByXml(child, xElement);
                     }
                 }
                 return;
             }
             else if (item != null)
             {
-                XElement xELement = new XElement(XName.Get("UAFolder"));
-                xELement.SetAttributeValue(XName.Get("BrowseName"), item.Name);
-                xELement.SetAttributeValue(XName.Get("Description"), item.Description ?? "");
-                doc.Add(xELement);
+                XElement xElement = new XElement(XName.Get("UAFolder"));
+                xElement.SetAttributeValue(XName.Get("BrowseName"), item.Name);
+                xElement.SetAttributeValue(XName.Get("Description"), item.Description ?? "");
+                doc.Add(xElement);
 
                 if (item != null && item.NodeList != null)
                 {
-                    foreach (NodeClass item2 in item.NodeList)
+                    foreach (NodeClass child in item.NodeList)
                     {
-                        AddNodeByXml(item2, xELement);
+                        AddNodeByXml(child, xElement);
                     }
                 }
                 return;
@@ -140,18 +140,18 @@ namespace OpcUaGateway.ViewModel
         {
             if (node != null&&node.NodeList!=null)
             {
-                foreach (NodeClass node2 in node.NodeList)
+                foreach (NodeClass child in node.NodeList)
                 {
-                    if(node2.GetHashCode()==id )
+                    if(child.GetHashCode()==id )
                     {
                         // The break is required: removing from NodeList during its own foreach
                         // would make the enumerator throw. Only one match per list is removed.
-                        node.NodeList.Remove(node2);
+                        node.NodeList.Remove(child);
                         break;
                     }
-                    if(node2 is not Element)
+                    if(child is not Element)
                     {
-                        RemoveNode(node2, id);
+                        RemoveNode(child, id);
                     }
                 }
             }
@@ -206,16 +206,16 @@ namespace OpcUaGateway.ViewModel
                 }
                 else if (item.Name == XName.Get("UAVariable"))
                 {
-                    Element ele1 = new Element();
-                    ele1.LoadByXmlElement(item);
-                    ele1.Parent = parent;
+                    Element element = new Element();
+                    element.LoadByXmlElement(item);
+                    element.Parent = parent;
                     if (nodes == null)
                     {
                         nodes = new ObservableCollection<NodeClass>();
                     }
                     // Variables are leaves. Any XML children under a UAVariable are ignored, as
                     // are elements with other names.
-                    nodes.Add(ele1);
+                    nodes.Add(element);
                 }
             }
            
@@ -243,14 +243,14 @@ namespace OpcUaGateway.ViewModel
                 }
                 else if (item.Name == XName.Get("UAVariable"))
                 {
-                    Element ele1 = new Element();
-                    ele1.LoadByXmlElement(item);
+                    Element element = new Element();
+                    element.LoadByXmlElement(item);
                     if (obj.NodeList == null)
                     {
                         obj.NodeList = new ObservableCollection<NodeClass>();
                     }
-                    ele1.Parent = obj;
-                    obj.NodeList.Add(ele1);
+                    element.Parent = obj;
+                    obj.NodeList.Add(element);
                 }
             }
           
@@ -300,11 +300,11 @@ namespace OpcUaGateway.ViewModel
                 }
                 else
                 {
-                    foreach (NodeClass item0 in Nodes)
+                    foreach (NodeClass item in Nodes)
                     {
                         // At root level, the new node is compared by hash code so that it is not
                         // matched against itself.
-                        if (item0.GetHashCode() != CurrentNode.GetHashCode() && item0.Name == CurrentNode.Name)
+                        if (item.GetHashCode() != CurrentNode.GetHashCode() && item.Name == CurrentNode.Name)
                         {
                             _snackbarService.Show("警告", "名称已经存在请更换名称", ControlAppearance.Danger, TimeSpan.FromSeconds(5));
                             return;
@@ -341,12 +341,12 @@ namespace OpcUaGateway.ViewModel
             {
                 try
                 {
-                    XElement xELement = new XElement(XName.Get("uaml"));
+                    XElement xElement = new XElement(XName.Get("uaml"));
                     foreach (NodeClass item in Nodes)
                     {
-                        AddNodeByXml(item, xELement);
+                        AddNodeByXml(item, xElement);
                     }
-                    xELement.Save("nodeset.xml");
+                    xElement.Save("nodeset.xml");
                     _snackbarService.Show(Resource.Success, Resource.NodeWarning3, ControlAppearance.Success, TimeSpan.FromSeconds(3));
                 }
                 catch (Exception ex)
@@ -539,7 +539,7 @@ namespace OpcUaGateway.ViewModel
                     newElement.Writable = element.Writable;
                     EditNode = newElement;
                 }
-                else if(CurrentNode is ObjectClass obj1)
+                else if(CurrentNode is ObjectClass)
                 {
                     ObjectClass newObj = new ObjectClass();
                     newObj.Id = CurrentNode.Id;
@@ -602,12 +602,12 @@ namespace OpcUaGateway.ViewModel
                     CurrentNode = null;
                     // Unlike the save path, this rewrites the file even when Nodes is now empty.
                     // The result is a bare uaml root.
-                    XElement xELement = new XElement(XName.Get("uaml"));
+                    XElement xElement = new XElement(XName.Get("uaml"));
                     foreach (NodeClass item in Nodes)
                     {
-                        AddNodeByXml(item, xELement);
+                        AddNodeByXml(item, xElement);
                     }
-                    xELement.Save("nodeset.xml");
+                    xElement.Save("nodeset.xml");
                     _snackbarService.Show("结果", "节点删除成功", ControlAppearance.Success, TimeSpan.FromSeconds(3));
                 }
                 catch (Exception ex)
