@@ -404,16 +404,15 @@ namespace OpcUaGateway.ViewModel
                 //将编辑的内容恢复
                 if (CurrentNode != null && EditNode != null)
                 {
-                    if (EditNode is Element&& CurrentNode is Element)
+                    if (EditNode is Element editElement&& CurrentNode is Element element)
                     {
-                        Element element = (Element)CurrentNode;
                         element.Name = EditNode.Name;
                         element.Description = EditNode.Description;
-                        element.IsSaveToDB = ((Element)EditNode).IsSaveToDB;
-                        element.DataType = ((Element)EditNode).DataType;
-                        element.Array = ((Element)EditNode).Array;
-                        element.DefaultValue = ((Element)EditNode).DefaultValue;
-                        element.Writable = ((Element)EditNode).Writable;
+                        element.IsSaveToDB = editElement.IsSaveToDB;
+                        element.DataType = editElement.DataType;
+                        element.Array = editElement.Array;
+                        element.DefaultValue = editElement.DefaultValue;
+                        element.Writable = editElement.Writable;
                     }
                     else
                     {
