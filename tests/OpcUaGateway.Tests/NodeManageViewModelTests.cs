@@ -2,12 +2,9 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Xml.Linq;
-using CommonServiceLocator;
-using Microsoft.Extensions.DependencyInjection;
 using OpcUaGateway.Common;
 using OpcUaGateway.Entity;
 using OpcUaGateway.ViewModel;
-using Wpf.Ui;
 using Xunit;
 
 namespace OpcUaGateway.Tests
@@ -48,22 +45,13 @@ namespace OpcUaGateway.Tests
         }
 
         /// <summary>
-        /// Joins the classes as the App does; answers are the lines the delete confirmation reads.
+        /// Starts the node manager as the App does; answers are the lines the delete confirmation reads.
         /// </summary>
         private static NodeManageViewModel Start(string nodeset, string answers = "")
         {
             File.WriteAllText("nodeset.xml", nodeset);
             Console.SetIn(new StringReader(answers));
-            ServiceCollection services = new ServiceCollection();
-            services.AddSingleton<SnackbarService>();
-            services.AddSingleton<ContentDialogService>();
-            services.AddSingleton<Logger>();
-            services.AddSingleton<NodeManageViewModel>();
-            ServiceProvider provider = services.BuildServiceProvider();
-            ServiceLocator.SetLocatorProvider(() => new ServiceProviderLocator(provider));
-            NodeManageViewModel viewModel = provider.GetRequiredService<NodeManageViewModel>();
-            viewModel.LoadNodeXml();
-            return viewModel;
+            return Bootstrapper.Start();
         }
 
         private string[] Notices() => _output.ToString().Split(Environment.NewLine, StringSplitOptions.RemoveEmptyEntries);
